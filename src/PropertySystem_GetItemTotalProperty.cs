@@ -1,0 +1,31 @@
+using BepInEx;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.SceneManagement;
+using UnityEngine.EventSystems;
+using HarmonyLib;
+
+namespace DSP_Max_MetaData
+{
+    [HarmonyPatch(typeof(PropertySystem))]
+    [HarmonyPatch("GetItemTotalProperty")]
+    public class PropertySystem_GetItemTotalProperty
+    {
+        public static void Postfix(int itemId, PropertySystem __instance, ref int __result)
+        {
+            int num = 0;
+		
+		for (int i = 0; i < __instance.propertyDatas.Count; i++)
+		{
+			ClusterPropertyData clusterPropertyData = __instance.propertyDatas[i];
+			num+= clusterPropertyData.GetItemProduction(itemId);
+            // The floor applies to the running sum each pass, so productions 5 and 7 give
+            // 20,000,007. With no records, the game's own result stands.
+            if(num < 20000000){num=20000000;}
+            __result = num;
+
+        }
+    }
+
+	}
+}
