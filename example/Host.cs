@@ -7,9 +7,10 @@ new DSP_MinerBoost().Awake();
 PropertySystem system = new();
 foreach (string arg in args)
 {
+    int count = int.Parse(arg);
     ClusterPropertyData data = new();
-    data.production.Add(new IDCNT { id = 1, count = int.Parse(arg) });
-    data.consumption.Add(new IDCNT { id = 1, count = int.Parse(arg) / 2 });
+    data.production.Add(new IDCNT { id = 1, count = count });
+    data.consumption.Add(new IDCNT { id = 1, count = count / 2 });
     system.propertyDatas.Add(data);
 }
 Console.WriteLine("total: " + system.GetItemTotalProperty(1));
