@@ -9,7 +9,7 @@ using HarmonyLib;
 
 namespace DSP_Max_MetaData
 {
-    [BepInPlugin("dsp.maxmetadata.btn", "maxmetadata", "0.0.1")]
+    [BepInPlugin(pluginGuid, pluginName, pluginVersion)]
     public class DSP_MinerBoost : BaseUnityPlugin
     {
         // Metadata
