@@ -17,8 +17,7 @@ namespace DSP_Max_MetaData
 		
 		for (int i = 0; i < __instance.propertyDatas.Count; i++)
 		{
-			ClusterPropertyData clusterPropertyData = __instance.propertyDatas[i];
-			num+= clusterPropertyData.GetItemProduction(itemId);
+			num+= __instance.propertyDatas[i].GetItemProduction(itemId);
             // The floor applies to the running sum each pass, so productions 5 and 7 give
             // 20,000,007. With no records, the game's own result stands.
             if(num < 20000000){num=20000000;}
