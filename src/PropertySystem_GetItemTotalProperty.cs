@@ -13,15 +13,15 @@ namespace DSP_Max_MetaData
     {
         public static void Postfix(int itemId, PropertySystem __instance, ref int __result)
         {
-            int num = 0;
+            int total = 0;
 		
 		for (int i = 0; i < __instance.propertyDatas.Count; i++)
 		{
-			num+= __instance.propertyDatas[i].GetItemProduction(itemId);
+			total+= __instance.propertyDatas[i].GetItemProduction(itemId);
             // The floor applies to the running sum each pass, so productions 5 and 7 give
             // 20,000,007. With no records, the game's own result stands.
-            if(num < 20000000){num=20000000;}
-            __result = num;
+            if(total < 20000000){total=20000000;}
+            __result = total;
 
         }
     }
